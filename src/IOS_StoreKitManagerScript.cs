@@ -20,6 +20,7 @@ public class IOS_StoreKitManagerScript : MonoBehaviour {
 	}
 
 	public static void PurchaseItem(string itemID){
+		_purchaseItem(itemID);
 	}
 	public static void RestoreProducts(){
 		// Calls into the native plugin linked into the iOS build through "__Internal"; the result
